@@ -134,12 +134,6 @@ namespace LaRegolaSpia
                     s.giocate.Add(new KeyValuePair<string, EsitoNumero>(numero.ToString(), esito));
                 }
 
-                List<Abbinamento> abbinamenti;
-                if (!s.abbinamentiGiocata.TryGetValue(giocata.Key, out abbinamenti))
-                {
-                    abbinamenti = new List<Abbinamento>();
-                    s.abbinamentiGiocata.Add(giocata.Key, abbinamenti);
-                }
                 List<Abbinamento> abbinamentiCaso = new List<Abbinamento>();
                 for (int i = 0; i < n; i++)
                     for (int j = i + 1; j < n; j++)
@@ -151,7 +145,9 @@ namespace LaRegolaSpia
                         if (!s.statisticaAmbi.ContainsKey(abbinamento.abbinamento.Key))
                             s.statisticaAmbi.Add(abbinamento.abbinamento.Key, new StatisticaAmbo());
                     }
-                abbinamenti.AddRange(abbinamentiCaso);
+                if (!s.abbinamentiGiocata.ContainsKey(giocata.Key))
+                    s.abbinamentiGiocata.Add(giocata.Key, new List<Abbinamento>());
+                s.abbinamentiGiocata[giocata.Key].AddRange(abbinamentiCaso);
 
                 s.totaleAmbi += n * (n - 1) / 2;
                 s.totaleTerni += n * (n - 1) * (n - 2) / 6;
