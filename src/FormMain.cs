@@ -37,7 +37,7 @@ namespace LaRegolaSpia
 
             List<Estrazione> estrazioni = statiche.archivio.Estrazioni;
             if (estrazioni.Count == 0)
-                lblArchivio.Text = "L'archivio è vuoto: inserire le estrazioni nel file " + statiche.DBFileName;
+                lblArchivio.Text = ArchivioVuoto();
             else
                 lblArchivio.Text = "Estrazioni in archivio: " + estrazioni.Count + ", l'ultima del " + estrazioni.Last().Data.ToString("dd/MM/yyyy");
             numIdxStart.Maximum = numIdxEnd.Maximum = Math.Max(0, estrazioni.Count - 1);
@@ -73,7 +73,7 @@ namespace LaRegolaSpia
             }
             if (statiche.archivio.Estrazioni.Count == 0)
             {
-                txtReport.Text = "L'archivio è vuoto: inserire le estrazioni nel file " + statiche.DBFileName;
+                txtReport.Text = ArchivioVuoto();
                 return;
             }
 
@@ -191,7 +191,7 @@ namespace LaRegolaSpia
                 s.casiVincenti.Add(colpoVincente);
                 if (colpoVincente > 0)
                     s.totaliVincenti++;
-                int estrazioniDopo = estrazioni.Count - 1 - caso.IndiceEstrazione;
+                int estrazioniDopo = EstrazioniDopo(caso);
                 if (colpoVincente > 0 || estrazioniDopo >= s.numColpi)
                     s.previsioniGiocabili++;
                 else if (caso == s.usciteNumerospia.Last())
@@ -199,6 +199,19 @@ namespace LaRegolaSpia
             }
 
             s.statAmbiOrdinati = s.statisticaAmbi.OrderByDescending(ambo => ambo.Value.counter).ToList();
+        }
+
+        private static string ArchivioVuoto()
+        {
+            return "L'archivio è vuoto: inserire le estrazioni nel file " + statiche.DBFileName;
+        }
+
+        /// <summary>
+        /// How many draws the archive holds after a case: the colpi it has been followed for.
+        /// </summary>
+        private static int EstrazioniDopo(Sortita caso)
+        {
+            return statiche.archivio.Estrazioni.Count - 1 - caso.IndiceEstrazione;
         }
 
         /// <summary>
@@ -231,7 +244,7 @@ namespace LaRegolaSpia
                 string esito = "negativo";
                 if (s.casiVincenti[i] > 0)
                     esito = "vincente al colpo " + s.casiVincenti[i];
-                else if (estrazioni.Count - 1 - caso.IndiceEstrazione < s.numColpi)
+                else if (EstrazioniDopo(caso) < s.numColpi)
                     esito = "in corso";
                 report.AppendLine(estrazioni[caso.IndiceEstrazione].Data.ToString("dd/MM/yyyy") + " " + caso.Ruota + " " + caso.Numeri.Key + " giocata " + giocata.Key + ": " + esito);
             }
