@@ -127,18 +127,18 @@ namespace LaRegolaSpia
     public bool SoddisfattaDaRegolaDinamica(EstrazioneRuota estrRuota)
     {
       bool soddisfattaDaRegolaDinamica = false;
-      int count = 0;
+      int valore = 0;
       bool soddisfattaDaMinimo = true;
       bool soddisfattaDaMassimo = true;
 
-      count = CalcolaNumeroDinamico(estrRuota);
+      valore = CalcolaNumeroDinamico(estrRuota);
 
       // Here 0 again means unbounded. A computed value of 0 therefore cannot be excluded by
       // setting the minimum to 0.
       if (_minValue > 0)
-        soddisfattaDaMinimo = (count >= _minValue);
+        soddisfattaDaMinimo = (valore >= _minValue);
       if (_maxValue > 0)
-        soddisfattaDaMassimo = (count <= _maxValue);
+        soddisfattaDaMassimo = (valore <= _maxValue);
 
       soddisfattaDaRegolaDinamica = soddisfattaDaMinimo && soddisfattaDaMassimo;
 
