@@ -96,7 +96,6 @@ namespace LaRegolaSpia
     /// </summary>
     public bool SoddisfattaDaRegolaStatica(EstrazioneRuota estrRuota)
     {
-      bool soddisfattaDaRegolaStatica = false;
       int count = 0;
       bool soddisfattaDaMinimo = true;
       bool soddisfattaDaMassimo = true;
@@ -114,10 +113,7 @@ namespace LaRegolaSpia
       if (_maxValue > 0)
         soddisfattaDaMassimo = (count <= _maxValue);
 
-      soddisfattaDaRegolaStatica = soddisfattaDaMinimo && soddisfattaDaMassimo;
-
-      
-      return soddisfattaDaRegolaStatica;
+      return soddisfattaDaMinimo && soddisfattaDaMassimo;
     }
     /// <summary>
     /// Applies the same bound rules as the static check, but to the computed value instead of a hit
@@ -126,12 +122,9 @@ namespace LaRegolaSpia
     /// </summary>
     public bool SoddisfattaDaRegolaDinamica(EstrazioneRuota estrRuota)
     {
-      bool soddisfattaDaRegolaDinamica = false;
-      int valore = 0;
+      int valore = CalcolaNumeroDinamico(estrRuota);
       bool soddisfattaDaMinimo = true;
       bool soddisfattaDaMassimo = true;
-
-      valore = CalcolaNumeroDinamico(estrRuota);
 
       // Here 0 again means unbounded. A computed value of 0 therefore cannot be excluded by
       // setting the minimum to 0.
@@ -140,10 +133,7 @@ namespace LaRegolaSpia
       if (_maxValue > 0)
         soddisfattaDaMassimo = (valore <= _maxValue);
 
-      soddisfattaDaRegolaDinamica = soddisfattaDaMinimo && soddisfattaDaMassimo;
-
-
-      return soddisfattaDaRegolaDinamica;
+      return soddisfattaDaMinimo && soddisfattaDaMassimo;
     }
 
 
