@@ -570,8 +570,7 @@ namespace LaRegolaSpia
         regola = new Regola(TipoRegola.Statica, "Quartina simmetrica 22", new Numeri(new List<int>() { 22, 24, 67, 69 }));
         _regole.Add(regola);
 
-        // Quartina Fabarri pairs also add to 91 (1+90 is not used here, but 1+46+44+89 keeps 1+89
-        // = 90 and 46+44 = 90 in each group).
+        // Quartina Fabarri pairs add to 90 (1+89, 46+44).
         regola = new Regola(TipoRegola.Statica, "Quartina Fabarri 1", new Numeri(new List<int>() { 1, 46, 44, 89 }));
         _regole.Add(regola);
         regola = new Regola(TipoRegola.Statica, "Quartina Fabarri 2", new Numeri(new List<int>() { 2, 47, 43, 88 }));
